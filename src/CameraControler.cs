@@ -56,9 +56,9 @@ public class CameraControler : MonoBehaviour
     private void moveCamera()
     {
         float moveCameraX = Mathf.SmoothDamp(transform.position.x, player.transform.position.x,
-                                             ref speedCamera.x, speedCamera.y);
+                                             ref speedCamera.x, moveTimeX);
         float moveCameraY = Mathf.SmoothDamp(transform.position.y, player.transform.position.y,
-                                              ref speedCamera.x, speedCamera.y);
+                                              ref speedCamera.y, moveTimeY);
 
          transform.position = new Vector3(moveCameraX, moveCameraY, transform.position.z);
     }
