@@ -5,9 +5,9 @@ using UnityEngine;
 /// </summary>
 public struct Point
 {
-    public System.Int32 X { get; set; }
-    public System.Int32 Y { get; set; }
-    public Point(System.Int32 x, System.Int32 y)
+    public int X { get; set; }
+    public int Y { get; set; }
+    public Point(int x, int y)
     {
         this.X = x;
         this.Y = y;
